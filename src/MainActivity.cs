@@ -68,7 +68,14 @@ namespace YoutubeLauncher
             var intent = new Intent(Intent.ActionView, Android.Net.Uri.Parse("https://www.youtube.com/playlist?list=" + youtubeID));
             intent.AddFlags(ActivityFlags.NewTask);
             intent.AddFlags(ActivityFlags.ClearTop);
-            StartActivity(intent);
+            try
+            {
+                StartActivity(intent);
+            }
+            catch (ActivityNotFoundException)
+            {
+                // No browser either: nothing opens, and OnResume still calls FinishAffinity.
+            }
         }
     }
 }
