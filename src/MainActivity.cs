@@ -42,7 +42,7 @@ namespace YoutubeLauncher
             // entry.
             if (youtubeIntent == null)
             {
-                OpenOverBroswer(youtubeID);
+                OpenOverBrowser(youtubeID);
             }
             else
             {
@@ -59,11 +59,11 @@ namespace YoutubeLauncher
                 }
                 catch (ActivityNotFoundException)
                 {
-                    OpenOverBroswer(youtubeID);
+                    OpenOverBrowser(youtubeID);
                 }
             }
         }
-        void OpenOverBroswer(string youtubeID)
+        void OpenOverBrowser(string youtubeID)
         {
             var intent = new Intent(Intent.ActionView, Android.Net.Uri.Parse("https://www.youtube.com/playlist?list=" + youtubeID));
             intent.AddFlags(ActivityFlags.NewTask);
